@@ -35,7 +35,7 @@ namespace Messages
             ICryptoTransform cryptoTransform = rijndael.CreateDecryptor();
             byte[] rawbuf = cryptoTransform.TransformFinalBlock(transtbuf, 0, transtbuf.Length);
             string strContent = Encoding.UTF8.GetString(rawbuf, 0, rawbuf.Length);
-            return strContent;
+            return strContent.TrimEnd('\0');
         }
     }
 }

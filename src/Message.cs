@@ -142,6 +142,8 @@ namespace Messages
                     return typeof(StateReq);
                 case 1022:
                     return typeof(StateRpy);
+                case 30:
+                    return typeof(WebStateReq);
                 case 20:
                     return typeof(StartRecReq);
                 case 1020:
@@ -239,6 +241,8 @@ namespace Messages
                     return typeof(StateReqBody);
                 case 1022:
                     return typeof(StateRpyBody);
+                case 30:
+                    return typeof(StateReqBody);
                 case 20:
                     return typeof(StartRecReqBody);
                 case 1020:

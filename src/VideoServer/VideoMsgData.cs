@@ -75,8 +75,8 @@ namespace Messages.VideoServer
         {
             videostart vs = new videostart();
             // If there is no '|', this throws IndexOutOfRangeException before the try block, so
-            // the message below is not used. Any '|' inside the XML cuts it short at that point.
-            xml = xml.Split('|')[1];
+            // the message below is not used.
+            xml = xml.Split(new char[] { '|' }, 2)[1];
          
             try
             {
@@ -213,7 +213,7 @@ namespace Messages.VideoServer
         public static videostop Get(string xml)
         {
             videostop vs = new videostop();
-            xml = xml.Split('|')[1];
+            xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop));
@@ -285,7 +285,7 @@ namespace Messages.VideoServer
         public static videostart_result Get(string xml)
         {
             videostart_result vs = new videostart_result();
-            xml = xml.Split('|')[1];
+            xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostart_result));
@@ -353,7 +353,7 @@ namespace Messages.VideoServer
         public static videostop_result Get(string xml)
         {
             videostop_result vs = new videostop_result();
-            xml = xml.Split('|')[1];
+            xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop_result));
