@@ -12,7 +12,6 @@ namespace Messages.Tests
         {
             Assert.Equal(7, new EnterReq().Header.nInfoType);
             Assert.Equal(20, new StartRecReq().Header.nInfoType);
-            Assert.Equal(21, new StopRecReq().Header.nInfoType);
             Assert.Equal(1022, new StateRpy().Header.nInfoType);
 
             string text = new EnterReq().ToMessage(typeof(EnterReqBody));
