@@ -14,11 +14,11 @@ namespace Messages
         {
             byte[] keybuf = UTF8Encoding.UTF8.GetBytes(AesKey);
             byte[] rawbuf = UTF8Encoding.UTF8.GetBytes(body);
-            RijndaelManaged rijndael = new RijndaelManaged();
+            using RijndaelManaged rijndael = new RijndaelManaged();
             rijndael.Key = keybuf;
             rijndael.Mode = CipherMode.ECB;
             rijndael.Padding = PaddingMode.Zeros;
-            ICryptoTransform cryptoTransform = rijndael.CreateEncryptor();
+            using ICryptoTransform cryptoTransform = rijndael.CreateEncryptor();
             byte[] transtbuf = cryptoTransform.TransformFinalBlock(rawbuf, 0, rawbuf.Length);
             string strbase64 = Convert.ToBase64String(transtbuf, 0, transtbuf.Length);
             return strbase64;
@@ -28,11 +28,11 @@ namespace Messages
         {
             byte[] keybuf = UTF8Encoding.UTF8.GetBytes(AesKey);
             byte[] transtbuf = Convert.FromBase64String(body);
-            RijndaelManaged rijndael = new RijndaelManaged();
+            using RijndaelManaged rijndael = new RijndaelManaged();
             rijndael.Key = keybuf;
             rijndael.Mode = CipherMode.ECB;
             rijndael.Padding = PaddingMode.Zeros;
-            ICryptoTransform cryptoTransform = rijndael.CreateDecryptor();
+            using ICryptoTransform cryptoTransform = rijndael.CreateDecryptor();
             byte[] rawbuf = cryptoTransform.TransformFinalBlock(transtbuf, 0, transtbuf.Length);
             string strContent = Encoding.UTF8.GetString(rawbuf, 0, rawbuf.Length);
             return strContent.TrimEnd('\0');
