@@ -31,16 +31,16 @@ namespace Messages
     /// </summary>
     public class LoginRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         /// <summary>
-        /// Reads and writes the field _DVRState. Every reply class below pairs Result with a field
+        /// Reads and writes the field _Result. Every reply class below pairs Result with a field
         /// of that name in the same way.
         /// </summary>
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
 
         private bool _Configflag;
@@ -79,12 +79,12 @@ namespace Messages
     /// </summary>
     public class KeyRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
 
         private int _KeyVersion;
@@ -111,12 +111,12 @@ namespace Messages
     /// </summary>
     public class ConfigRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
 
         private int _ConfigVersion;
@@ -252,12 +252,12 @@ namespace Messages
     /// </summary>
     public class UpdateRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
 
         private int _ClientVersion;
@@ -282,12 +282,12 @@ namespace Messages
     /// </summary>
     public class LocRecRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
     }
 
@@ -297,12 +297,12 @@ namespace Messages
     /// </summary>
     public class BindRpyBody
     {
-        private int _DVRState;
+        private int _Result;
 
         public int Result
         {
-            get { return _DVRState; }
-            set { _DVRState = value; }
+            get { return _Result; }
+            set { _Result = value; }
         }
 
         private String _LedString;
