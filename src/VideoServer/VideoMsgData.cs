@@ -73,7 +73,6 @@ namespace Messages.VideoServer
         /// </summary>
         public static videostart Get(string xml)
         {
-            videostart vs = new videostart();
             // If there is no '|', this throws IndexOutOfRangeException before the try block, so
             // the message below is not used.
             xml = xml.Split(new char[] { '|' }, 2)[1];
@@ -82,8 +81,7 @@ namespace Messages.VideoServer
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostart));
                 StringReader strReader = new StringReader(xml);
-                vs = (videostart)xmlSerializer.Deserialize(strReader);
-                return vs;
+                return (videostart)xmlSerializer.Deserialize(strReader);
             }
             catch
             {
@@ -104,7 +102,6 @@ namespace Messages.VideoServer
 
             try
             {
-                StringBuilder sb = new StringBuilder();
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostart));
                 XmlSerializerNamespaces _xmlnsEmpty = new XmlSerializerNamespaces();
                 // An empty prefix mapped to an empty namespace stops the default xsi and xsd
@@ -212,14 +209,12 @@ namespace Messages.VideoServer
         /// </summary>
         public static videostop Get(string xml)
         {
-            videostop vs = new videostop();
             xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop));
                 StringReader strReader = new StringReader(xml);
-                vs = (videostop)xmlSerializer.Deserialize(strReader);
-                return vs;
+                return (videostop)xmlSerializer.Deserialize(strReader);
             }
             catch
             {
@@ -229,25 +224,22 @@ namespace Messages.VideoServer
         /// <summary>
         /// Produces "0024|&lt;xml&gt;".
         /// </summary>
-        public static string Set(videostop video_start)
+        public static string Set(videostop video_stop)
         {
-            if (video_start == null)
+            if (video_stop == null)
                 throw new Exception("Parameter videostart is null!");
 
             try
             {
-                StringBuilder sb = new StringBuilder();
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop));
 
                 StringBuilder builder = new StringBuilder();
                 StringWriter writer = new StringWriter(builder);
                 XmlSerializerNamespaces _xmlnsEmpty = new XmlSerializerNamespaces();
                 _xmlnsEmpty.Add(String.Empty, String.Empty);
-                xmlSerializer.Serialize(writer, video_start, _xmlnsEmpty);
+                xmlSerializer.Serialize(writer, video_stop, _xmlnsEmpty);
 
-                // The prefix is written literally here. It matches (int)videoMsgType.videostop,
-                // which is 24, so both must change together.
-                return "0024" + "|" + builder.ToString();
+                return ((int)videoMsgType.videostop).ToString("0000") + "|" + builder.ToString();
             }
             catch
             {
@@ -284,14 +276,12 @@ namespace Messages.VideoServer
         /// </summary>
         public static videostart_result Get(string xml)
         {
-            videostart_result vs = new videostart_result();
             xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostart_result));
                 StringReader strReader = new StringReader(xml);
-                vs = (videostart_result)xmlSerializer.Deserialize(strReader);
-                return vs;
+                return (videostart_result)xmlSerializer.Deserialize(strReader);
             }
             catch
             {
@@ -301,21 +291,20 @@ namespace Messages.VideoServer
         /// <summary>
         /// Produces "1023|&lt;xml&gt;". A default terminal_id is written as the all-zero GUID.
         /// </summary>
-        public static string Set(videostart_result video_start)
+        public static string Set(videostart_result video_start_result)
         {
-            if (video_start == null)
+            if (video_start_result == null)
                 throw new Exception("Parameter videostart is null!");
 
             try
             {
-                StringBuilder sb = new StringBuilder();
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostart_result));
 
                 StringBuilder builder = new StringBuilder();
                 StringWriter writer = new StringWriter(builder);
                 XmlSerializerNamespaces _xmlnsEmpty = new XmlSerializerNamespaces();
                 _xmlnsEmpty.Add(String.Empty, String.Empty);
-                xmlSerializer.Serialize(writer, video_start, _xmlnsEmpty);
+                xmlSerializer.Serialize(writer, video_start_result, _xmlnsEmpty);
 
                 return ((int)videoMsgType.videostart_result).ToString("0000") + "|" + builder.ToString();
             }
@@ -352,14 +341,12 @@ namespace Messages.VideoServer
         /// </summary>
         public static videostop_result Get(string xml)
         {
-            videostop_result vs = new videostop_result();
             xml = xml.Split(new char[] { '|' }, 2)[1];
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop_result));
                 StringReader strReader = new StringReader(xml);
-                vs = (videostop_result)xmlSerializer.Deserialize(strReader);
-                return vs;
+                return (videostop_result)xmlSerializer.Deserialize(strReader);
             }
             catch
             {
@@ -369,21 +356,20 @@ namespace Messages.VideoServer
         /// <summary>
         /// Produces "1024|&lt;xml&gt;".
         /// </summary>
-        public static string Set(videostop_result video_start)
+        public static string Set(videostop_result video_stop_result)
         {
-            if (video_start == null)
+            if (video_stop_result == null)
                 throw new Exception("Parameter videostart is null!");
 
             try
             {
-                StringBuilder sb = new StringBuilder();
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(videostop_result));
 
                 StringBuilder builder = new StringBuilder();
                 StringWriter writer = new StringWriter(builder);
                 XmlSerializerNamespaces _xmlnsEmpty = new XmlSerializerNamespaces();
                 _xmlnsEmpty.Add(String.Empty, String.Empty);
-                xmlSerializer.Serialize(writer, video_start, _xmlnsEmpty);
+                xmlSerializer.Serialize(writer, video_stop_result, _xmlnsEmpty);
 
                 return ((int)videoMsgType.videostop_result).ToString("0000") + "|" + builder.ToString();
             }
